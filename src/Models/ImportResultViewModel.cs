@@ -1,0 +1,3 @@
+namespace SamRockProtocol.Models;
+
+public record ImportResultViewModel(bool? OtpStatus, string ErrorMessage);
